@@ -1,0 +1,7 @@
+// Stand-in for the game's own code.
+namespace FistVR
+{
+    public class FVRObject
+    {
+    }
+}
