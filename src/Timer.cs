@@ -41,7 +41,7 @@ public class Timer : MonoBehaviour
         float minutes = Mathf.FloorToInt(timeToDisplay / 60);
         float seconds = Mathf.FloorToInt(timeToDisplay % 60);
         // The fractional second becomes milliseconds, for example 0.25 s gives 250.
-        float milliseconds = (timeToDisplay % 1) * 1000;
+        float milliseconds = Mathf.FloorToInt((timeToDisplay % 1) * 1000);
 
         timerText.text = string.Format("{0:00}:{1:00}:{2:000}", minutes, seconds, milliseconds);
     }

@@ -35,7 +35,7 @@ public class Timer2 : MonoBehaviour
         float minutes = Mathf.FloorToInt(timeToDisplay / 60);
         float seconds = Mathf.FloorToInt(timeToDisplay % 60);
         // For example, 75.25 s gives 01:15:250.
-        float milliseconds = (timeToDisplay % 1) * 1000;
+        float milliseconds = Mathf.FloorToInt((timeToDisplay % 1) * 1000);
 
         timerText.text = string.Format("{0:00}:{1:00}:{2:000}", minutes, seconds, milliseconds);
     }

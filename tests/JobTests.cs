@@ -28,12 +28,14 @@ public class JobTests
         timer.SendMessage("Update");
         Time.deltaTime = 0.25f;
         timer.SendMessage("Update");
+        Time.deltaTime = 0.2498f;
+        timer.SendMessage("Update");
         timer.SendMessage("OnTriggerEnter", new Collider());
         Assert.Equal("Stopping Clock...", timer.Mesh2.text);
         timer.SendMessage("OnTriggerEnter", new Collider());
         timer.SendMessage("Update");
         timer.SendMessage("Update");
-        Assert.Equal("00:00:750", timer.timerText.text);
+        Assert.Equal("00:00:999", timer.timerText.text);
     }
 
     [Fact]
@@ -50,5 +52,8 @@ public class JobTests
         Time.deltaTime = 0.25f;
         timer.SendMessage("Update");
         Assert.Equal("01:15:250", timer.timerText.text);
+        Time.deltaTime = 0.7498f;
+        timer.SendMessage("Update");
+        Assert.Equal("01:15:999", timer.timerText.text);
     }
 }
